@@ -6,6 +6,10 @@ namespace SpoutDX
 
     public unsafe partial class GLsync
     {
+        public partial struct __Internal
+        {
+        }
+
         protected bool __ownsNativeInstance;
         public __IntPtr __Instance { get; protected set; }
         internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, GLsync> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, GLsync>();
